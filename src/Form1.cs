@@ -207,14 +207,12 @@ namespace BulkXMLGenerator
                 String y;
                 for (int i = 0; i < elementCount; i++)
                 {
-                    // Hex serials shorter than eight digits get exactly one leading zero, not full
-                    // padding. For example, 255 gives "FF" and then "0FF", while 0x1234567 gives
-                    // "01234567". A value over eight hex digits puts a marker text into the XML in
-                    // place of a serial.
+                    // Hex serials shorter than eight digits are padded with leading zeros to eight,
+                    // so 255 gives "000000FF". A value over eight hex digits puts a marker text into
+                    // the XML in place of a serial.
                     if ((startingSerialNumber + i).ToString("X").Length < 8)
                     {
-                        y = "0";
-                        y = y + (startingSerialNumber + i).ToString("X");
+                        y = (startingSerialNumber + i).ToString("X").PadLeft(8, '0');
 
                     }
                     else
@@ -251,8 +249,7 @@ namespace BulkXMLGenerator
                 {
                     if ((startingSerialNumber + i).ToString("X").Length < 8)
                     {
-                        y = "0";
-                        y = y + (startingSerialNumber + i).ToString("X");
+                        y = (startingSerialNumber + i).ToString("X").PadLeft(8, '0');
                     }
                     else
                     {

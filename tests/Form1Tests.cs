@@ -51,8 +51,8 @@ public class Form1Tests
         Check("EndpointMMF_Count_3.xml", "Meter", 3, "A12015000BC614E", "M000BC6150");
         Check("DeleteMeterConfig_Count_3.xml", "MeterConfig", 3, "M000BC614E", "M000BC6150");
         Check("DeleteServiceLocConfig_Count_3.xml", "ServiceLocationConfig", 3, "SM12345678", "SM12345680");
-        Check("CR_IIF_Count_3.xml", "Collector", 3, "C0LR0BC614E", "C0LR0BC6150");
-        Check("CR_MMF_1Radio_Count_3.xml", "Collector", 3, "800F0BC614E", "A120150BC6150");
+        Check("CR_IIF_Count_3.xml", "Collector", 3, "C0LR00BC614E", "C0LR00BC6150");
+        Check("CR_MMF_1Radio_Count_3.xml", "Collector", 3, "800F00BC614E", "A1201500BC6150");
         Check("CR_MMF_3Radios_Count_3.xml", "Collector", 3, "C0LR12345678", "A1F01521234567", "C0LR12345680");
     }
 
