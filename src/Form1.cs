@@ -204,7 +204,7 @@ namespace BulkXMLGenerator
             if (template == Templates.CollectorIIF)
             {
                 bodyTemplate = File.ReadAllText(Path.Combine(Environment.CurrentDirectory, "bodyCollectorIIF.xml"));
-                String y;
+                String hexSerial;
                 for (int i = 0; i < elementCount; i++)
                 {
                     // Hex serials shorter than eight digits are padded with leading zeros to eight,
@@ -212,26 +212,26 @@ namespace BulkXMLGenerator
                     // the XML in place of a serial.
                     if ((startingSerialNumber + i).ToString("X").Length < 8)
                     {
-                        y = (startingSerialNumber + i).ToString("X").PadLeft(8, '0');
+                        hexSerial = (startingSerialNumber + i).ToString("X").PadLeft(8, '0');
 
                     }
                     else
                     {
                         if ((startingSerialNumber + i).ToString("X").Length == 8)
                         {
-                            y = (startingSerialNumber + i).ToString("X");
+                            hexSerial = (startingSerialNumber + i).ToString("X");
                          }
                         else
                         {
-                            y = ("**SerialNumber greater than 8 digit Hex**");
+                            hexSerial = ("**SerialNumber greater than 8 digit Hex**");
                         }
                     }
 
                     // Argument order fills template placeholders {0} to {4}.
                     sb.AppendFormat(
                         bodyTemplate,
-                        "C0LR" + y,
-                        y,
+                        "C0LR" + hexSerial,
+                        hexSerial,
                         CRBranchcode,
                         initialChannelNumber,
                         CAFNumber
@@ -244,22 +244,22 @@ namespace BulkXMLGenerator
             {
                 bodyTemplate = File.ReadAllText(Path.Combine(Environment.CurrentDirectory, "body-collectorMMF.xml"));
 
-                String y;
+                String hexSerial;
                 for (int i = 0; i < elementCount; i++)
                 {
                     if ((startingSerialNumber + i).ToString("X").Length < 8)
                     {
-                        y = (startingSerialNumber + i).ToString("X").PadLeft(8, '0');
+                        hexSerial = (startingSerialNumber + i).ToString("X").PadLeft(8, '0');
                     }
                     else
                     {
                         if ((startingSerialNumber + i).ToString("X").Length == 8)
                         {
-                            y = (startingSerialNumber + i).ToString("X");
+                            hexSerial = (startingSerialNumber + i).ToString("X");
                         }
                         else
                         {  
-                            y = ("**SerialNumber greater than 8 digit Hex**");
+                            hexSerial = ("**SerialNumber greater than 8 digit Hex**");
                         }
                     }
 
@@ -267,13 +267,13 @@ namespace BulkXMLGenerator
                         // numbers into placeholders {1} and {5}.
                         sb.AppendFormat(
                         bodyTemplate,
-                        "C0LR" + y,
+                        "C0LR" + hexSerial,
                         201502,
-                        wanComIdPrefix + y,
+                        wanComIdPrefix + hexSerial,
                         WANMACDeviceType,
-                        WanMacAddressPrefix + y,
+                        WanMacAddressPrefix + hexSerial,
                         8012345680,
-                        fan1ComIdPrefix + y,
+                        fan1ComIdPrefix + hexSerial,
                         FANDeviceModel
                         );
 
