@@ -24,7 +24,7 @@ namespace BulkXMLGenerator
 
         long startingSerialNumber;
         long fanSerialNumber;
-        string cuidGen, wanComIdPrefix, fan1ComIdPrefix, fan2ComIdPrefix, fan3ComIdPrefix
+        string cuidPrefix, wanComIdPrefix, fan1ComIdPrefix, fan2ComIdPrefix, fan3ComIdPrefix
             , timeStamp, WanMacAddressPrefix, CAFNumber, CRBranchcode,
             initialChannelNumber, FANDeviceModel, WANMACDeviceType;
 
@@ -84,7 +84,7 @@ namespace BulkXMLGenerator
             startingSerialNumber = Convert.ToInt64(txtBxSerialNumber.Text);
             WanMacAddressPrefix = "800F";
 
-            cuidGen = this.cmbManufactureCode.Text + this.cmbDeviceType.Text + this.cmbYear.Text;
+            cuidPrefix = this.cmbManufactureCode.Text + this.cmbDeviceType.Text + this.cmbYear.Text;
             // Substring(1) drops the first year digit, so "2015" gives "015"; an empty year box
             // throws here.
             wanComIdPrefix = this.cmbManufactureCode.Text + this.cmbDeviceType.Text + "C" + this.cmbYear.Text.Substring(1);
@@ -348,7 +348,7 @@ namespace BulkXMLGenerator
                     sb.AppendFormat(
                         meterNamesBodyText,
                         "CUID",
-                        cuidGen + (startingSerialNumber + i).ToString("X").PadLeft(9, '0'),
+                        cuidPrefix + (startingSerialNumber + i).ToString("X").PadLeft(9, '0'),
                         "BRouteMacAddress",
                         "18-A9-05-E1-A4-C",
                         "MeteringConID",
