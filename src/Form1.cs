@@ -223,7 +223,7 @@ namespace BulkXMLGenerator
                          }
                         else
                         {
-                            hexSerial = ("**SerialNumber greater than 8 digit Hex**");
+                            hexSerial = "**SerialNumber greater than 8 digit Hex**";
                         }
                     }
 
@@ -259,7 +259,7 @@ namespace BulkXMLGenerator
                         }
                         else
                         {  
-                            hexSerial = ("**SerialNumber greater than 8 digit Hex**");
+                            hexSerial = "**SerialNumber greater than 8 digit Hex**";
                         }
                     }
 
@@ -395,7 +395,7 @@ namespace BulkXMLGenerator
                 }
             }
 
-            return (sb.ToString());
+            return sb.ToString();
         }
     }
 }
