@@ -207,24 +207,16 @@ namespace BulkXMLGenerator
                 String hexSerial;
                 for (int i = 0; i < elementCount; i++)
                 {
-                    // Hex serials shorter than eight digits are padded with leading zeros to eight,
+                    // Hex serials of up to eight digits are padded with leading zeros to eight,
                     // so 255 gives "000000FF". A value over eight hex digits puts a marker text into
                     // the XML in place of a serial.
-                    if ((startingSerialNumber + i).ToString("X").Length < 8)
+                    if ((startingSerialNumber + i).ToString("X").Length <= 8)
                     {
                         hexSerial = (startingSerialNumber + i).ToString("X").PadLeft(8, '0');
-
                     }
                     else
                     {
-                        if ((startingSerialNumber + i).ToString("X").Length == 8)
-                        {
-                            hexSerial = (startingSerialNumber + i).ToString("X");
-                         }
-                        else
-                        {
-                            hexSerial = "**SerialNumber greater than 8 digit Hex**";
-                        }
+                        hexSerial = "**SerialNumber greater than 8 digit Hex**";
                     }
 
                     // Argument order fills template placeholders {0} to {4}.
@@ -247,20 +239,13 @@ namespace BulkXMLGenerator
                 String hexSerial;
                 for (int i = 0; i < elementCount; i++)
                 {
-                    if ((startingSerialNumber + i).ToString("X").Length < 8)
+                    if ((startingSerialNumber + i).ToString("X").Length <= 8)
                     {
                         hexSerial = (startingSerialNumber + i).ToString("X").PadLeft(8, '0');
                     }
                     else
                     {
-                        if ((startingSerialNumber + i).ToString("X").Length == 8)
-                        {
-                            hexSerial = (startingSerialNumber + i).ToString("X");
-                        }
-                        else
-                        {  
-                            hexSerial = "**SerialNumber greater than 8 digit Hex**";
-                        }
+                        hexSerial = "**SerialNumber greater than 8 digit Hex**";
                     }
 
                         // The numeric literals 201502 and 8012345680 are formatted as plain
